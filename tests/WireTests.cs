@@ -1,4 +1,5 @@
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using Renmera.Office.DataTransferObjects;
@@ -36,6 +37,21 @@ namespace Renmera.Office.DataTransferObjects.Tests
             Assert.Contains("\"MedicareNumberExpirity\":\"2027-05\"", written);
             Assert.Contains("\"Status\":4", written);
             Assert.Contains("\"Gender\":\"F\"", written);
+        }
+
+        [Fact]
+        public void AttendanceStatusRoundTripsThroughTheXmlDataContractSerializer()
+        {
+            var serializer = new DataContractSerializer(typeof(AttendanceDetails));
+            var output = new MemoryStream();
+
+            serializer.WriteObject(output,
+                new AttendanceDetails { AttendanceId = 3, Status = AppointmentStatus.Attended });
+            output.Position = 0;
+            var attendance = (AttendanceDetails)serializer.ReadObject(output);
+
+            Assert.Equal(3, attendance.AttendanceId);
+            Assert.Equal(AppointmentStatus.Attended, attendance.Status);
         }
     }
 }
