@@ -15,8 +15,7 @@ namespace Renmera.Office.DataTransferObjects
         /// </summary>
         public RestResponse()
         {
-            T a = new T();
-            Details = a;
+            Details = new T();
         }
 
         [DataMember]
